@@ -14,4 +14,9 @@ namespace braberio.Models
     public string request_assets_year_3 { get; set; }
     public List<summary_demand_status_equipment_detail> data { get; set; }
   }
+
+  /// <summary>
+  /// Its fields are named nowhere else, so it keeps every field of the posted JSON as it came.
+  /// </summary>
+  public class summary_demand_status_equipment_detail : Dictionary<string, object> { }
 }

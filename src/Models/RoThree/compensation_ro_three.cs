@@ -18,4 +18,9 @@ namespace braberio.Models.RoThree
         public decimal? total_amount { get; set; }
         public List<compensation_ro_three_detail> data { get; set; }
     }
+
+    /// <summary>
+    /// Its fields are named nowhere else, so it keeps every field of the posted JSON as it came.
+    /// </summary>
+    public class compensation_ro_three_detail : Dictionary<string, object> { }
 }
