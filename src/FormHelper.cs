@@ -103,6 +103,7 @@ namespace braberio
             var font = new XFont("Garuda", 9, XFontStyle.Regular, options);
             XGraphics graphics = null;
             double y = 0, bottom = 0, width = 0, right = 0;
+            var columns = rows.Max(row => row.Length);
 
             void NewPage()
             {
@@ -113,7 +114,7 @@ namespace braberio
                     page.Orientation = PageOrientation.Landscape;
                 graphics = XGraphics.FromPdfPage(page);
                 right = page.Width.Point - 2 * Margin;
-                width = right / rows.Max(row => row.Length);
+                width = right / columns;
                 y = Margin;
                 bottom = page.Height.Point - Margin;
             }
