@@ -157,7 +157,7 @@ namespace braberio
         static List<string> Wrap(string text, XFont font, double width, XGraphics graphics)
         {
             var lines = new List<string>();
-            foreach (var paragraph in text.Split('\n'))
+            foreach (var paragraph in text.ReplaceLineEndings("\n").Split('\n'))
             {
                 var line = "";
                 var characters = StringInfo.GetTextElementEnumerator(paragraph);

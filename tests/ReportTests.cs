@@ -179,5 +179,16 @@ namespace braberio.Tests
             Assert.Contains(longValue, text);
             Assert.Contains("row119", text);
         }
+
+        [Fact]
+        public async Task A_windows_line_break_in_a_pdf_value_breaks_the_line_and_draws_no_glyph()
+        {
+            var pdf = await (await Post("material_education", "pdf", "{\"list\":\"first\\r\\nzone\"}")).Content.ReadAsByteArrayAsync();
+
+            using var document = PdfDocument.Open(pdf);
+            var letters = document.GetPage(1).Letters;
+            Assert.DoesNotContain(letters, letter => letter.Value == "\r");
+            Assert.True(letters.First(l => l.Value == "z").Location.Y < letters.First(l => l.Value == "f").Location.Y);
+        }
     }
 }
