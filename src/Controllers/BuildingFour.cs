@@ -11,14 +11,10 @@ namespace braberio.Controllers
     [SwaggerTag("สำหรับรายงาน ง.4")]
     public class BuildingFour : Controller
     {
-        /// <summary>
-        /// The method name GetHrReport also appears in DurableArticlesThree. That is harmless
-        /// because each lives in a different controller with its own route.
-        /// </summary>
         [HttpPost]
         [Route("reports/building_four/{type}")]
         [ApiExplorerSettings(GroupName = "reports")]
-        public IActionResult GetHrReport(
+        public IActionResult GetBuildingFourReport(
             [FromRoute] string type,
             [FromBody] building_four building_fours)
         => FormHelper.DataConvert(building_fours, type, "building_four", Response);

@@ -7,14 +7,10 @@ namespace braberio.Controllers
     [SwaggerTag("สำหรับรายงาน ง.3")]
     public class DurableArticlesThree : Controller
     {
-        /// <summary>
-        /// GetHrReport here shares its name with the method in BuildingFour. Routing depends on the
-        /// attribute route, not the method name.
-        /// </summary>
         [HttpPost]
         [Route("reports/durable_articles_three/{type}")]
         [ApiExplorerSettings(GroupName = "reports")]
-        public IActionResult GetHrReport(
+        public IActionResult GetDurableArticlesThreeReport(
             [FromRoute] string type,
             [FromBody] durable_articles_three durable_articles_threes)
         => FormHelper.DataConvert(durable_articles_threes, type, "durable_articles_three", Response);

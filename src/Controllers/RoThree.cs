@@ -292,7 +292,7 @@ namespace braberio.Controllers
         [HttpPost]
         [Route("reports/service_fee_ro_three/{type}")]
         [ApiExplorerSettings(GroupName = "reports")]
-        public IActionResult GetServiesReport([FromRoute] string type, [FromBody] service_fee_ro_three service)
+        public IActionResult GetServiceFeeReport([FromRoute] string type, [FromBody] service_fee_ro_three service)
         {
            
           return OutputService.FileResult(

@@ -8,19 +8,15 @@ using braberio.Models.Personnel;
 namespace braberio.Controllers
 {
     /// <summary>
-    /// This class serves the ร.2 personnel report, although its file name refers to ร.3.
+    /// This class serves the ร.2 personnel report.
     /// </summary>
     [SwaggerTag("สำหรับรายงาน ร.2 คำขอชี้แจงงบบุคลากร")]
     public class RoTwo : Controller
     {
-        /// <summary>
-        /// The method name matches the one in RoThree, but the route here differs, so the two
-        /// actions do not clash.
-        /// </summary>
         [HttpPost]
         [Route("reports/personnel_statement/{type}")]
         [ApiExplorerSettings(GroupName = "reports")]
-        public IActionResult GetRoThreeReport([FromRoute] string type, [FromBody] personnel_statement personnel_statements)
+        public IActionResult GetPersonnelStatementReport([FromRoute] string type, [FromBody] personnel_statement personnel_statements)
         {
             
           // The personnel_statement body is forwarded unchanged, along with the route type.
