@@ -85,8 +85,8 @@ namespace braberio.Controllers
         [ApiExplorerSettings(GroupName = "reports")]
         public IActionResult GetSumPReport(
             [FromRoute] string type,
-            [FromBody] summary_project_budget_proposals eleven)
-        => FormHelper.DataConvert(eleven, type, "summary_project_budget_proposals", Response);
+            [FromBody] summary_project_budget_proposals proposals)
+        => FormHelper.DataConvert(proposals, type, "summary_project_budget_proposals", Response);
         
         /// <summary>
         /// This is one of three actions that pass an extra fifth argument of 1 to DataConvert. The
@@ -99,8 +99,8 @@ namespace braberio.Controllers
         [ApiExplorerSettings(GroupName = "reports")]
         public IActionResult GetBasicPlanReport(
             [FromRoute] string type,
-            [FromBody] national_budget personnel)
-        => FormHelper.DataConvert(personnel, type, "basic_plan", Response, 1);
+            [FromBody] national_budget nationalBudget)
+        => FormHelper.DataConvert(nationalBudget, type, "basic_plan", Response, 1);
 
         /// <summary>
         /// This passes 1 as the fifth argument, like basic_plan. It takes the
@@ -112,8 +112,8 @@ namespace braberio.Controllers
         [ApiExplorerSettings(GroupName = "reports")]
         public IActionResult GetInStrPlanReport(
             [FromRoute] string type,
-            [FromBody] integration_strategic_plan personnel)
-        => FormHelper.DataConvert(personnel, type, "integration_strategic_plan", Response, 1);
+            [FromBody] integration_strategic_plan strategicPlan)
+        => FormHelper.DataConvert(strategicPlan, type, "integration_strategic_plan", Response, 1);
 
         /// <summary>
         /// This reuses the integration_strategic_plan model and also passes 1. Only the report name
@@ -125,8 +125,8 @@ namespace braberio.Controllers
         [ApiExplorerSettings(GroupName = "reports")]
         public IActionResult GetBasicPlanAllReport(
             [FromRoute] string type,
-            [FromBody] integration_strategic_plan personnel)
-        => FormHelper.DataConvert(personnel, type, "basic_plan_all", Response, 1);
+            [FromBody] integration_strategic_plan strategicPlan)
+        => FormHelper.DataConvert(strategicPlan, type, "basic_plan_all", Response, 1);
 
         [SwaggerOperation(Summary = "ตารางสรุปประเด็นยุทธศาสตร์ เป้าหมายหลัก  ตัวชี้วัดและกลยุทธ์")]
         [HttpPost]
@@ -237,8 +237,8 @@ namespace braberio.Controllers
         [ApiExplorerSettings(GroupName = "reports")]
         public IActionResult GetTargetBudgetReport(
             [FromRoute] string type,
-            [FromBody] List<target_budget_project> targetBudgetProjectsbudget)
-        => FormHelper.DataConvert(targetBudgetProjectsbudget, type, "target_budget_project", Response);
+            [FromBody] List<target_budget_project> targetBudgetProjects)
+        => FormHelper.DataConvert(targetBudgetProjects, type, "target_budget_project", Response);
 
         [SwaggerOperation(Summary = "แผนการรับนักศึกษา")]
         [HttpPost]

@@ -26,14 +26,14 @@ namespace braberio.Controllers
         [HttpPost]
         [Route("reports/operating_budget_ro_three/{type}")]
         [ApiExplorerSettings(GroupName = "reports")]
-        public IActionResult GetRoThreeReport([FromRoute] string type, [FromBody] operating_budget_ro_three three)
+        public IActionResult GetRoThreeReport([FromRoute] string type, [FromBody] operating_budget_ro_three operatingBudget)
         {
 
             // HttpContext is passed along so that OutputService can build the response for this
             // request. Nothing else in the action reads or changes the request.
             return OutputService.FileResult(
                   type,
-                  three,
+                  operatingBudget,
                   this.HttpContext
             );
         }
@@ -48,14 +48,14 @@ namespace braberio.Controllers
         [HttpPost]
         [Route("reports/compensation_head_department/{type}")]
         [ApiExplorerSettings(GroupName = "reports")]
-        public IActionResult GetComReport([FromRoute] string type, [FromBody] compensation_head three)
+        public IActionResult GetComReport([FromRoute] string type, [FromBody] compensation_head compensationHead)
         {
            
           // The payload is forwarded unchanged. Any per-report handling has to key on the model's
           // runtime type, because the route name is not passed on.
           return OutputService.FileResult(
                   type,
-                  three,
+                  compensationHead,
                   this.HttpContext
             );
         }
@@ -69,12 +69,12 @@ namespace braberio.Controllers
         [HttpPost]
         [Route("reports/compensation_head_major/{type}")]
         [ApiExplorerSettings(GroupName = "reports")]
-        public IActionResult GetCom2Report([FromRoute] string type, [FromBody] compensation_head three)
+        public IActionResult GetCom2Report([FromRoute] string type, [FromBody] compensation_head compensationHead)
         {
            
           return OutputService.FileResult(
                   type,
-                  three,
+                  compensationHead,
                   this.HttpContext
             );
         }
@@ -88,13 +88,13 @@ namespace braberio.Controllers
         [HttpPost]
         [Route("reports/teaching_fee_extra_ro_three/{type}")]
         [ApiExplorerSettings(GroupName = "reports")]
-        public IActionResult GetTeachExReport([FromRoute] string type, [FromBody] teaching_fee_extra_ro_three three)
+        public IActionResult GetTeachExReport([FromRoute] string type, [FromBody] teaching_fee_extra_ro_three teachingFeeExtra)
         {
 
            
           return  OutputService.FileResult(
                   type,
-                  three,
+                  teachingFeeExtra,
                   this.HttpContext
             );
         }
@@ -108,12 +108,12 @@ namespace braberio.Controllers
         [HttpPost]
         [Route("reports/teaching_fee_ro_three/{type}")]
         [ApiExplorerSettings(GroupName = "reports")]
-        public IActionResult GetTeachReport([FromRoute] string type, [FromBody] teaching_fee_ro_three three)
+        public IActionResult GetTeachReport([FromRoute] string type, [FromBody] teaching_fee_ro_three teachingFee)
         {
            
           return OutputService.FileResult(
                   type,
-                  three,
+                  teachingFee,
                   this.HttpContext
             );
         }
@@ -127,12 +127,12 @@ namespace braberio.Controllers
         [HttpPost]
         [Route("reports/teaching_fee_workload/{type}")]
         [ApiExplorerSettings(GroupName = "reports")]
-        public IActionResult GetTeachWorkloadReport([FromRoute] string type, [FromBody] teaching_fee_ro_three three)
+        public IActionResult GetTeachWorkloadReport([FromRoute] string type, [FromBody] teaching_fee_ro_three teachingFee)
         {
            
           return OutputService.FileResult(
                   type,
-                  three,
+                  teachingFee,
                   this.HttpContext
             );
         }
@@ -146,12 +146,12 @@ namespace braberio.Controllers
         [HttpPost]
         [Route("reports/material_education/{type}")]
         [ApiExplorerSettings(GroupName = "reports")]
-        public IActionResult GetMaterial3Report([FromRoute] string type, [FromBody] material_education three)
+        public IActionResult GetMaterial3Report([FromRoute] string type, [FromBody] material_education materialEducation)
         {
            
           return OutputService.FileResult(
                   type,
-                  three,
+                  materialEducation,
                   this.HttpContext
             );
         }
@@ -165,12 +165,12 @@ namespace braberio.Controllers
         [HttpPost]
         [Route("reports/material_fuel_lubricant/{type}")]
         [ApiExplorerSettings(GroupName = "reports")]
-        public IActionResult GetMaterial7Report([FromRoute] string type, [FromBody] material_fuel_lubricant three)
+        public IActionResult GetMaterial7Report([FromRoute] string type, [FromBody] material_fuel_lubricant fuelLubricant)
         {
            
           return OutputService.FileResult(
                   type,
-                  three,
+                  fuelLubricant,
                   this.HttpContext
             );
         }
@@ -180,12 +180,12 @@ namespace braberio.Controllers
         /// This action has no HTTP method, route or Swagger attributes, unlike its neighbours. It
         /// binds the same material_ro_three model as GetMaterialRoThreeReport.
         /// </summary>
-        public IActionResult GetMaterial12Report([FromRoute] string type, [FromBody] material_ro_three three)
+        public IActionResult GetMaterial12Report([FromRoute] string type, [FromBody] material_ro_three material)
         {
            
           return OutputService.FileResult(
                   type,
-                  three,
+                  material,
                   this.HttpContext
             );
         }
@@ -198,12 +198,12 @@ namespace braberio.Controllers
         [HttpPost]
         [Route("reports/material_ro_three/{type}")]
         [ApiExplorerSettings(GroupName = "reports")]
-        public IActionResult GetMaterialRoThreeReport([FromRoute] string type, [FromBody] material_ro_three three)
+        public IActionResult GetMaterialRoThreeReport([FromRoute] string type, [FromBody] material_ro_three material)
         {
            
           return OutputService.FileResult(
                   type,
-                  three,
+                  material,
                   this.HttpContext
             );
         }

@@ -19,12 +19,12 @@ namespace braberio.Controllers
         [HttpPost]
         [Route("reports/student_news_graduate_program/{type}")]
         [ApiExplorerSettings(GroupName = "reports")]
-        public IActionResult GetStdNews1Report([FromRoute] string type, [FromBody] student_news_graduate_program _student_news_faculty)
+        public IActionResult GetStdNews1Report([FromRoute] string type, [FromBody] student_news_graduate_program _student_news_graduate_program)
         {
             
           return OutputService.FileResult(
                   type,
-                  _student_news_faculty,
+                  _student_news_graduate_program,
                   this.HttpContext
             );
         }
@@ -36,12 +36,12 @@ namespace braberio.Controllers
         [HttpPost]
         [Route("reports/student_graduate_program_area/{type}")]
         [ApiExplorerSettings(GroupName = "reports")]
-        public IActionResult GetStdNews2Report([FromRoute] string type, [FromBody] student_graduate_program_area _student_news_faculty)
+        public IActionResult GetStdNews2Report([FromRoute] string type, [FromBody] student_graduate_program_area _student_graduate_program_area)
         {
            
           return OutputService.FileResult(
                   type,
-                  _student_news_faculty,
+                  _student_graduate_program_area,
                   this.HttpContext
             );
         }
@@ -53,12 +53,12 @@ namespace braberio.Controllers
         [HttpPost]
         [Route("reports/student_graduate_program_faculty/{type}")]
         [ApiExplorerSettings(GroupName = "reports")]
-        public IActionResult GetStdNews3Report([FromRoute] string type, [FromBody] student_graduate_program_faculty _student_news_faculty)
+        public IActionResult GetStdNews3Report([FromRoute] string type, [FromBody] student_graduate_program_faculty _student_graduate_program_faculty)
         {
            
           return OutputService.FileResult(
                   type,
-                  _student_news_faculty,
+                  _student_graduate_program_faculty,
                   this.HttpContext
             );
         }
@@ -70,12 +70,12 @@ namespace braberio.Controllers
         [HttpPost]
         [Route("reports/student_graduate_program_year/{type}")]
         [ApiExplorerSettings(GroupName = "reports")]
-        public IActionResult GetStdNews4Report([FromRoute] string type, [FromBody] student_graduate_program_year _student_news_faculty)
+        public IActionResult GetStdNews4Report([FromRoute] string type, [FromBody] student_graduate_program_year _student_graduate_program_year)
         {
            
           return OutputService.FileResult(
                   type,
-                  _student_news_faculty,
+                  _student_graduate_program_year,
                   this.HttpContext
             );
         }

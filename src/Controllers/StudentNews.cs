@@ -36,12 +36,12 @@ namespace braberio.Controllers
         [HttpPost]
         [Route("reports/student_news_area/{type}")]
         [ApiExplorerSettings(GroupName = "reports")]
-        public IActionResult GetStd2Report([FromRoute] string type, [FromBody] student_news_area _student_news_faculty)
+        public IActionResult GetStd2Report([FromRoute] string type, [FromBody] student_news_area _student_news_area)
         {
            
           return OutputService.FileResult(
                   type,
-                  _student_news_faculty,
+                  _student_news_area,
                   this.HttpContext
             );
         }
@@ -52,12 +52,12 @@ namespace braberio.Controllers
         [HttpPost]
                [Route("reports/student_news_area_major/{type}")]
                [ApiExplorerSettings(GroupName = "reports")]
-               public IActionResult GetStd3Report([FromRoute] string type, [FromBody] student_news_area _student_news_faculty)
+               public IActionResult GetStd3Report([FromRoute] string type, [FromBody] student_news_area _student_news_area)
                {
            
                  return OutputService.FileResult(
                          type,
-                         _student_news_faculty,
+                         _student_news_area,
                          this.HttpContext
                    );
                }
@@ -68,12 +68,12 @@ namespace braberio.Controllers
         [HttpPost]
         [Route("reports/student_news_year/{type}")]
         [ApiExplorerSettings(GroupName = "reports")]
-        public IActionResult GetStd4Report([FromRoute] string type, [FromBody] student_news_year _student_news_faculty)
+        public IActionResult GetStd4Report([FromRoute] string type, [FromBody] student_news_year _student_news_year)
         {
            
           return OutputService.FileResult(
                   type,
-                  _student_news_faculty,
+                  _student_news_year,
                   this.HttpContext
             );
         }
