@@ -40,15 +40,15 @@ namespace braberio.Controllers
         => FormHelper.DataConvert(budget_summary_reports, type, "budget_summary_report", Response);
 
         /// <summary>
-        /// This shares the budget_summary_report model with summary_budget_report. Only the report
-        /// name "summary_building_table" selects this form, so a copied action must have its name
-        /// string changed as well.
+        /// This shares the budget_summary_report model with the budget_summary_report route. Only
+        /// the report name "summary_building_table" selects this form, so a copied action must have
+        /// its name string changed as well.
         /// </summary>
         [SwaggerOperation(Summary = "สรุปรายการสิ่งก่อสร้างที่เสนอขอ")]
         [HttpPost]
         [Route("reports/summary_building_table/{type}")]
         [ApiExplorerSettings(GroupName = "reports")]
-        public IActionResult GetSumbuildingReport(
+        public IActionResult GetSumBuildingReport(
             [FromRoute] string type,
             [FromBody] budget_summary_report budget_summary_reports)
         => FormHelper.DataConvert(budget_summary_reports, type, "summary_building_table", Response);
@@ -253,7 +253,7 @@ namespace braberio.Controllers
         [HttpPost]
         [Route("reports/student_overview/{type}")]
         [ApiExplorerSettings(GroupName = "reports")]
-        public IActionResult GetStdoverviewReport(
+        public IActionResult GetStdOverviewReport(
             [FromRoute] string type,
             [FromBody] student_overview studentOverview)
         => FormHelper.DataConvert(studentOverview, type, "student_overview", Response);

@@ -9,7 +9,7 @@ namespace braberio.Controllers
     public class detailkpi_finance : Controller
     {
         /// <summary>
-        /// The controller class is named detail_kpi_finance and the report name is also
+        /// The controller class is named detailkpi_finance and the report name is
         /// "detail_kpi_finance". It is a separate form from the "detail_kpi" route in Detail_Kpi.
         /// </summary>
         [HttpPost]
