@@ -350,12 +350,12 @@ namespace braberio.Controllers
         [HttpPost]
         [Route("reports/control_cost_construction_wages/{type}")]
         [ApiExplorerSettings(GroupName = "reports")]
-        public IActionResult GetConstructionReport([FromRoute] string type, [FromBody] control_cost_construction_wages _expense)
+        public IActionResult GetConstructionReport([FromRoute] string type, [FromBody] control_cost_construction_wages controlCostWages)
         {
            
           return OutputService.FileResult(
                   type,
-                  _expense,
+                  controlCostWages,
                   this.HttpContext
             );
         }

@@ -137,10 +137,6 @@ namespace braberio.Controllers
             );
         }
 
-        /// <summary>
-        /// This method shares its name with the next action. It remains a distinct overload because
-        /// the parameter types differ, and the routes differ too.
-        /// </summary>
         [SwaggerOperation("ตารางสรุปกรอบความต้องการและสถานภาพความพร้อมรายการครุภัณฑ์ (รายการปีเดียว)")]
         [HttpPost]
         [Route("reports/summary_demand_status_equipment/{type}")]
@@ -155,15 +151,11 @@ namespace braberio.Controllers
             );
         }
 
-        /// <summary>
-        /// This overload of GetSumDemandReport binds summary_overview_building. Its route selects
-        /// it, not its name.
-        /// </summary>
         [SwaggerOperation("สรุปภาพรวมการเสนอแผนการปรับปรุงอาคารสถานที่/แผนการจัดหาที่ดินและสิ่งก่อสร้าง")]
         [HttpPost]
         [Route("reports/summary_overview_building/{type}")]
         [ApiExplorerSettings(GroupName = "reports")]
-        public IActionResult GetSumDemandReport([FromRoute] string type, [FromBody] summary_overview_building summaryOverviewBuilding)
+        public IActionResult GetSumOverviewBuildingReport([FromRoute] string type, [FromBody] summary_overview_building summaryOverviewBuilding)
         {
            
           return OutputService.FileResult(

@@ -80,15 +80,11 @@ namespace braberio.Controllers
             [FromBody] parcel_inspection_committee committee)
         => FormHelper.DataConvert(committee, type, "design_services", Response);
 
-        /// <summary>
-        /// This method is also named GetDesignServicesReport, overloaded by body type with the
-        /// action above. Its route and report name "meal_costs_outside" are what select it.
-        /// </summary>
         [SwaggerOperation(Summary = "ค่าอาหารทำการนอกเวลา 1 วันทำการปกติ 2 วันหยุดราชการ")]
         [HttpPost]
         [Route("reports/meal_costs_outside/{type}")]
         [ApiExplorerSettings(GroupName = "reports")]
-        public IActionResult GetDesignServicesReport(
+        public IActionResult GetMealCostsOutsideReport(
             [FromRoute] string type,
             [FromBody] meal_costs_outside mealCostsOutsides)
         => FormHelper.DataConvert(mealCostsOutsides, type, "meal_costs_outside", Response);
@@ -111,17 +107,13 @@ namespace braberio.Controllers
             [FromBody] material_edu_cal_form calForm)
         => FormHelper.DataConvert(calForm, type, "material_edu_cal_form", Response);
 
-        /// <summary>
-        /// The parameter name _expense repeats the one used in GetExpenseReport, but the body here
-        /// is control_cost_construction.
-        /// </summary>
         [SwaggerOperation(Summary = "ค่าควบคุมงานก่อสร้าง")]
         [HttpPost]
         [Route("reports/control_cost_construction/{type}")]
         [ApiExplorerSettings(GroupName = "reports")]
         public IActionResult GetConstructionReport(
             [FromRoute] string type,
-            [FromBody] control_cost_construction _expense)
-        => FormHelper.DataConvert(_expense, type, "control_cost_construction", Response);
+            [FromBody] control_cost_construction controlCost)
+        => FormHelper.DataConvert(controlCost, type, "control_cost_construction", Response);
     }
 }
